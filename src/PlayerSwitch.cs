@@ -8,7 +8,7 @@ public class PlayerSwitch : MonoBehaviour
     private void Start()
     {
         player2 = GameObject.FindGameObjectWithTag("player2");
-        player1 = GameObject.FindGameObjectWithTag("player2");
+        player1 = GameObject.FindGameObjectWithTag("player1");
     }
 
     // Update is called once per frame
